@@ -1,0 +1,6 @@
+using CSharpAlgorithm;
+
+
+namespace Core
+{
+}

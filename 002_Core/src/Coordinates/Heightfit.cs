@@ -1,0 +1,7 @@
+using CSharpAlgorithm;
+
+namespace Coordinates
+{
+    #region HFix
+    #endregion
+}

@@ -1,0 +1,5 @@
+using CSharpAlgorithm;
+
+namespace Core
+{
+}

@@ -1,0 +1,9 @@
+namespace CSharpAlgorithm.Algorithm
+{
+	/// <summary>
+	/// Summary description for NLEquations.
+	/// </summary>
+	abstract public class NLEquations
+	{
+	}
+}
