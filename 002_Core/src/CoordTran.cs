@@ -1,5 +1,5 @@
 using CSharpAlgorithm;
-using CSharpAlgorithm.AlgoMath;
+using CSharpAlgorithm.Algorithm;
 
 namespace Core
 {

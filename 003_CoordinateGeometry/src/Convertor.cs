@@ -58,5 +58,13 @@ namespace CoordinateGeometry
 		public Convertor()
 		{
 		}
+
+		/// <summary>
+		/// A new Convertor carrying all of this one's values.
+		/// </summary>
+		public object Clone()
+		{
+			return MemberwiseClone();
+		}
 	}
 }

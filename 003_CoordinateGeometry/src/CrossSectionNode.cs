@@ -20,5 +20,13 @@ namespace CoordinateGeometry
 		public double DeltaH;
 
 		public string Station = "";
+
+		/// <summary>
+		/// Orders nodes by D, so a sorted section runs from left (negative D) to right.
+		/// </summary>
+		public int CompareTo(CrossSectionNode other)
+		{
+			return D.CompareTo(other.D);
+		}
 	}
 }

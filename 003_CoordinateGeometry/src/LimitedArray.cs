@@ -8,5 +8,13 @@ namespace CoordinateGeometry
 		public double[] Data;
 
 		private double[] buffer;
+
+		/// <summary>
+		/// Gives buffer room for limit values.
+		/// </summary>
+		public LimitedArray(int limit)
+		{
+			buffer = new double[limit];
+		}
 	}
 }

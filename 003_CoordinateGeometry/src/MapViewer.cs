@@ -4,6 +4,11 @@ using System.Windows.Forms;
 
 namespace CoordinateGeometry
 {
+	/// <summary>
+	/// Draws the map's own objects on the Graphics the map is painted with.
+	/// </summary>
+	public delegate void DrawObjectHandler(Graphics g);
+
 	public partial class MapViewer : UserControl
 	{
 		/// <summary>
