@@ -8,6 +8,16 @@ namespace CSharpAlgorithm.Algorithm
         // Storage
         double[] s;
 
+        /// <summary>
+        /// A matrix of nRows by nCols values, all zero.
+        /// </summary>
+        public Matrix(int nRows, int nCols)
+        {
+            m = nRows;
+            n = nCols;
+            s = new double[m * n];
+        }
+
         // Properties
         public int Columns
         {
