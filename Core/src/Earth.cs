@@ -14,7 +14,7 @@ namespace Core
         private string _EllipsoidName;
         private double _a;
         private double _b;
-        private double _f;
+        private double _inverseFlattening;
         private double _e1;
         private double _e2;
 
@@ -30,14 +30,10 @@ namespace Core
             set { _b = value; }
         }
 
-        /// <summary>
-        /// Stored in the field named _f, but exposed as the inverse flattening; no conversion
-        /// happens between the two.
-        /// </summary>
         public double InverseFlattening
         {
-            get { return _f; }
-            set { _f = value; }
+            get { return _inverseFlattening; }
+            set { _inverseFlattening = value; }
         }
 
         public double E1
